@@ -1,0 +1,15 @@
+using DevExpress.Xpf.Core;
+using System.Text;
+namespace Valvovo.Net.Localization
+{
+    internal sealed class ValvovoMessageBoxLocalizer : DXMessageBoxLocalizer
+    {
+        protected override void PopulateStringTable()
+        {
+            AddString(DXMessageBoxStringId.Ok, Localizer.GetString(nameof(Resources.Ok)));
+            AddString(DXMessageBoxStringId.Cancel, Localizer.GetString(nameof(Resources.Cancel)));
+            AddString(DXMessageBoxStringId.Yes, Localizer.GetString(nameof(Resources.Yes)));
+            AddString(DXMessageBoxStringId.No, Localizer.GetString(nameof(Resources.No)));
+        }
+    }
+}
