@@ -2,6 +2,8 @@ using DevExpress.Xpf.Grid;
 using System.Text;
 namespace Valvovo.Net.Localization
 {
+    using Resources = ElleTro_en;
+
     internal sealed class ValvovoGridControlLocalizer : GridControlLocalizer
     {
         protected override void PopulateStringTable()

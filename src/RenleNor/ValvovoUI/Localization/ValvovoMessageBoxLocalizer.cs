@@ -2,6 +2,8 @@ using DevExpress.Xpf.Core;
 using System.Text;
 namespace Valvovo.Net.Localization
 {
+    using Resources = ElleTro_en;
+
     internal sealed class ValvovoMessageBoxLocalizer : DXMessageBoxLocalizer
     {
         protected override void PopulateStringTable()

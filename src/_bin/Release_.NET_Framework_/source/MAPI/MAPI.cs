@@ -7,7 +7,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.Versioning;
 using System.Security;
 using System.Text;
-using DevExpress.XtraPrinting.Native;
 
 namespace Valvovo.Net.MAPI
 {
