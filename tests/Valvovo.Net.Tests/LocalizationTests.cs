@@ -38,6 +38,17 @@ namespace Valvovo.Net.Tests
             Assert.Null(Localizer.GetString("Yes"));
         }
 
+        // The last key is one that some languages lack: it falls back to English.
+        [Theory]
+        [InlineData("ar", "نعم", "مطابقة حالة الأحرف")]
+        public void EachLanguageGivesItsOwnTextToTheLocalizerAndTheDevExpressLocalizers(string language, string yes, string caseSensitive)
+        {
+            SetLanguage(language);
+            Assert.Equal(yes, Localizer.GetString("Yes"));
+            Assert.Equal(yes, new ValvovoMessageBoxLocalizer().GetLocalizedString(DXMessageBoxStringId.Yes));
+            Assert.Equal(caseSensitive, new ValvovoDocumentViewerLocalizer().GetLocalizedString((DocumentViewerStringId)41));
+        }
+
         [Fact]
         public void EachDevExpressLocalizerAnswersWithTheTextOfItsKey()
         {
@@ -73,6 +84,7 @@ namespace Valvovo.Net.Tests
 
         [Theory]
         [InlineData(typeof(ElleTro_en))]
+        [InlineData(typeof(ElleTro_ar))]
         public void EveryKeyOfTheResourceHasAText(Type resource)
         {
             var properties = resource.GetProperties(BindingFlags.Static | BindingFlags.NonPublic);
