@@ -41,6 +41,7 @@ namespace Valvovo.Net.Tests
         // The last key is one that some languages lack: it falls back to English.
         [Theory]
         [InlineData("ar", "نعم", "مطابقة حالة الأحرف")]
+        [InlineData("fr", "Oui", "Case sensitive")]
         public void EachLanguageGivesItsOwnTextToTheLocalizerAndTheDevExpressLocalizers(string language, string yes, string caseSensitive)
         {
             SetLanguage(language);
@@ -85,6 +86,7 @@ namespace Valvovo.Net.Tests
         [Theory]
         [InlineData(typeof(ElleTro_en))]
         [InlineData(typeof(ElleTro_ar))]
+        [InlineData(typeof(ElleTro_fr))]
         public void EveryKeyOfTheResourceHasAText(Type resource)
         {
             var properties = resource.GetProperties(BindingFlags.Static | BindingFlags.NonPublic);
