@@ -42,6 +42,7 @@ namespace Valvovo.Net.Tests
         [Theory]
         [InlineData("ar", "نعم", "مطابقة حالة الأحرف")]
         [InlineData("fr", "Oui", "Case sensitive")]
+        [InlineData("tr", "Evet", "Case sensitive")]
         public void EachLanguageGivesItsOwnTextToTheLocalizerAndTheDevExpressLocalizers(string language, string yes, string caseSensitive)
         {
             SetLanguage(language);
@@ -87,6 +88,7 @@ namespace Valvovo.Net.Tests
         [InlineData(typeof(ElleTro_en))]
         [InlineData(typeof(ElleTro_ar))]
         [InlineData(typeof(ElleTro_fr))]
+        [InlineData(typeof(ElleTro_tr))]
         public void EveryKeyOfTheResourceHasAText(Type resource)
         {
             var properties = resource.GetProperties(BindingFlags.Static | BindingFlags.NonPublic);
