@@ -41,5 +41,20 @@ namespace Valvovo.Net.Tests
             Assert.Equal(new[] { null, "Load", "Query", "Load", null }, rows.Select(Parent));
             Assert.Equal(new[] { 0, 1, 2, 1, 0 }, rows.Select(r => (int)r["Level"]));
         }
+
+        [Fact]
+        public void AMeasureRepeatedUnderTheSameNameKeepsItsOwnTimeAndChildren()
+        {
+            var profiler = new Profiler();
+            using (profiler.Measure("Row")) { }
+            using (profiler.Measure("Row"))
+            using (profiler.Measure("Cell"))
+                System.Threading.Thread.Sleep(50);
+            var rows = profiler.ReportAsDataTable().Rows.Cast<System.Data.DataRow>().ToArray();
+
+            Assert.Equal(new[] { "Row", "Row", "Cell" }, rows.Select(r => (string)r["Measure"]));
+            Assert.Equal(rows[1]["__Id__"], rows[2]["__ParentId__"]);
+            Assert.True((int)rows[0]["Milliseconds"] < 50 && (int)rows[1]["Milliseconds"] >= 50);
+        }
     }
 }

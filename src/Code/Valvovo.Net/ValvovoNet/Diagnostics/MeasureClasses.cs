@@ -85,7 +85,7 @@ namespace Valvovo.Net.Diagnostics
 	{
 		private static Profiler s_instance;
 		private MeasureCollection m_measures;
-		private System.Collections.Generic.Stack<string> m_scopes;
+		private System.Collections.Generic.Stack<Measure> m_scopes;
 		private System.Diagnostics.Stopwatch m_sw;
 
 		public static Profiler Current
@@ -103,7 +103,7 @@ namespace Valvovo.Net.Diagnostics
 		public Profiler()
 		{
 			m_measures = new MeasureCollection();
-			m_scopes = new System.Collections.Generic.Stack<string>();
+			m_scopes = new System.Collections.Generic.Stack<Measure>();
 			m_sw = new System.Diagnostics.Stopwatch();
 		}
 
@@ -139,21 +139,20 @@ namespace Valvovo.Net.Diagnostics
 			Measure m = new Measure(name, TimeSpan.Zero);
 			if (m_scopes.Count > 0)
 			{
-				m_measures.Find(m_scopes.Peek()).Measures.Add(m);
+				m_scopes.Peek().Measures.Add(m);
 			}
 			else
 			{
 				m_measures.Add(m);
 			}
 
-			m_scopes.Push(name);
+			m_scopes.Push(m);
 		}
 		public void EndMeasure(string name, TimeSpan elapsedTime)
 		{
 			try
 			{
-				m_scopes.Pop();
-				m_measures.Find(name).ElapsedTime = elapsedTime;
+				m_scopes.Pop().ElapsedTime = elapsedTime;
 			}
 			catch
 			{
