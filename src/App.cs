@@ -110,7 +110,7 @@ namespace Valvovo.Net
             InitializeThreadCulture();
             if (Application.Current == null)
             {
-                var app = new Application { ShutdownMode = ShutdownMode.OnExplicitShutdown };
+                new Application { ShutdownMode = ShutdownMode.OnExplicitShutdown };
             }
             foreach (string url in info.Resources)
                 AddDictionaryIfNotExists(new Uri(url, UriKind.Relative));

@@ -91,13 +91,9 @@ namespace Valvovo.Net.Http
 			request.Method = "POST";
 			request.KeepAlive = true;
 
-			Stream stream;
-
 			if (items.Length > 0)
 			{
-				stream = await request.GetRequestStreamAsync();
-
-				try
+				using (Stream stream = await request.GetRequestStreamAsync())
 				{
 					foreach (FormItem item in items)
 					{
@@ -132,29 +128,13 @@ namespace Valvovo.Net.Http
 
 					await stream.WriteAsync(endBoundaryBytes, 0, endBoundaryBytes.Length);
 				}
-				finally
-				{
-					if (stream != null)
-						stream.Dispose();
-				}
 			}
 
 			using (WebResponse response = await request.GetResponseAsync())
+			using (Stream stream = response.GetResponseStream())
+			using (StreamReader reader = new StreamReader(stream))
 			{
-				stream = response.GetResponseStream();
-
-				try
-				{
-					using (StreamReader reader = new StreamReader(stream))
-					{
-						return await reader.ReadToEndAsync();
-					}
-				}
-				finally
-				{
-					if (stream != null)
-						stream.Dispose();
-				}
+				return await reader.ReadToEndAsync();
 			}
 		}
 	}

@@ -95,7 +95,6 @@ namespace Valvovo.Net.MAPI
         private void DisposeMessage(IMapiMessage msg) {
             FreeMemory(msg.files, GetMapiFileDescType(), m_files.Length);
             FreeMemory(msg.recipients, GetMapiRecipDescType(), m_recipients.Count);
-            msg = null;
         }
         private IntPtr GetFilesDesc() {
             var ptr = AllocMemory(GetMapiFileDescType(), m_files.Length);
