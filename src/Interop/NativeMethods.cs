@@ -41,7 +41,7 @@ namespace Valvovo.Net.Interop
 
         #endregion
 
-        #region eOffice.lib(Ole32.lib)↟BaseDlg.dll
+        #region Confirmations and message boxes
 
         [DllImport("BaseDlg.dll", EntryPoint = "?CheckNavigate@@YA_NPB_W@Z", CharSet = CharSet.Unicode, CallingConvention = CallingConvention.Cdecl)]
         public static extern bool CheckNavigate(string message = null);
@@ -120,7 +120,7 @@ namespace Valvovo.Net.Interop
 
         #region Win32 DLLs Imports
 
-        #region Structs
+        #region Monitors
         [DllImport("User32", EntryPoint = "GetMonitorInfo")]
         public static extern bool GetMonitorInfo(IntPtr hMonitor, MONITORINFO lpmi);
 

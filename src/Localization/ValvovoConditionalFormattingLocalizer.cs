@@ -1,4 +1,3 @@
-using Valvovo.Net.Localization;
 using DevExpress.Xpf.Core.ConditionalFormatting;
 
 namespace Valvovo.Net.Localization
