@@ -49,7 +49,7 @@ namespace Valvovo.Net.Converters
 				return flag;
 			}
 
-			return false;
+			return ReturnType == ConverterResultType.Visibility ? (object)Visibility.Collapsed : false;
 		}
 		public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
 		{

@@ -169,7 +169,7 @@ namespace Valvovo.Net.Diagnostics
 
 			foreach (Measure measure in m_measures)
 			{
-				scopes.Add(string.Format("{0}: {1} ({2:P2})", measure.Name, FormatTime(measure.ElapsedTime), (measure.ElapsedTime.TotalMilliseconds / m_sw.ElapsedMilliseconds)));
+				scopes.Add(string.Format("{0}: {1} ({2:P2})", measure.Name, FormatTime(measure.ElapsedTime), (measure.ElapsedTime.TotalMilliseconds / m_sw.Elapsed.TotalMilliseconds)));
 				if (measure.Measures.Count > 0)
 					AddSubMeasures(measure, scopes, 1);
 			}
@@ -194,7 +194,7 @@ namespace Valvovo.Net.Diagnostics
 
 			foreach (Measure measure in m_measures)
 			{
-				AddMeasureToTable(measure, measure.ElapsedTime.TotalMilliseconds / m_sw.ElapsedMilliseconds, dt, ref index, 0, 0);
+				AddMeasureToTable(measure, measure.ElapsedTime.TotalMilliseconds / m_sw.Elapsed.TotalMilliseconds, dt, ref index, 0, 0);
 
 				index++;
 			}

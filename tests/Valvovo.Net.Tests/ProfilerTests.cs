@@ -43,6 +43,15 @@ namespace Valvovo.Net.Tests
         }
 
         [Fact]
+        public void APercentOfTheTotalStaysAFractionWhenTheRunIsShort()
+        {
+            var profiler = new Profiler();
+            using (profiler.Measure("Load")) { }
+
+            Assert.InRange((double)profiler.ReportAsDataTable().Rows[0]["Percent"], 0, 1);
+        }
+
+        [Fact]
         public void AMeasureRepeatedUnderTheSameNameKeepsItsOwnTimeAndChildren()
         {
             var profiler = new Profiler();
